@@ -279,14 +279,14 @@ namespace GarmeNix.DataClasses
             // The file name is "Language" followed by the language name, e.g. "Finnish" gives
             // Options\LanguageFinnish.xml. The path is relative, so it is resolved against the
             // current working directory, not the folder of the executable.
-            if (File.Exists("Options\\Language" + m_sLanguage + ".xml"))
+            if (File.Exists(Path.Combine("Options", "Language" + m_sLanguage + ".xml")))
             {
                 //Declares the xmlreader
                 try
                 {
                     // The same path expression as the existence check above; both must be kept in
                     // step if the naming rule changes.
-                    XmlTextReader textReader = new XmlTextReader("Options\\Language" + m_sLanguage + ".xml");
+                    XmlTextReader textReader = new XmlTextReader(Path.Combine("Options", "Language" + m_sLanguage + ".xml"));
                     // With no resolver, external DTDs and entities named in the language file are
                     // not fetched or opened.
                     textReader.XmlResolver = null;

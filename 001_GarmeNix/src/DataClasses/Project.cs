@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using GalleLio;
+
+namespace GarmeNix.DataClasses
+{
+    /// <summary>
+    /// The one project the program works on: options, language, the fast savings estimate, the
+    /// costs and energy prices the payback controls write, and the systems' inputs by name. All
+    /// numbers are kept as text in the project's number format.
+    /// </summary>
+    public class Project
+    {
+        private static Project s_current = new Project();
+
+        public static Project Current
+        {
+            get { return s_current; }
+        }
+
+        public ProjectOptions Options { get; set; }
+        public Language Language { get; set; }
+        public FastSaving FastSaving { get; private set; }
+
+        /// <summary>
+        /// System inputs by name, e.g. "PumpNominalFlow" or "FanDwellTime3".
+        /// </summary>
+        public Dictionary<string, string> Inputs { get; private set; }
+
+        public string PumpDriveSystemInstallationCost { get; set; }
+        public string PumpDriveSystemComponentCost { get; set; }
+        public string PumpThrottlingInstallationCost { get; set; }
+        public string PumpThrottlingComponentCost { get; set; }
+        public string PumpOnOffInstallationCost { get; set; }
+        public string PumpOnOffComponentCost { get; set; }
+        public string PumpEnergyPrice { get; set; }
+
+        public string FanDriveSystemInstallationCost { get; set; }
+        public string FanDriveSystemComponentCost { get; set; }
+        public string FanDamperInstallationCost { get; set; }
+        public string FanDamperComponentCost { get; set; }
+        public string FanVaneInstallationCost { get; set; }
+        public string FanVaneComponentCost { get; set; }
+        public string FanPitchInstallationCost { get; set; }
+        public string FanPitchComponentCost { get; set; }
+        public string FanEnergyPrice { get; set; }
+
+        public string CompressorDriveSystemInstallationCost { get; set; }
+        public string CompressorDriveSystemComponentCost { get; set; }
+        public string CompressorTurnvalveInstallationCost { get; set; }
+        public string CompressorTurnvalveComponentCost { get; set; }
+        public string CompressorModulationInstallationCost { get; set; }
+        public string CompressorModulationComponentCost { get; set; }
+        public string CompressorLoadUnloadInstallationCost { get; set; }
+        public string CompressorLoadUnloadComponentCost { get; set; }
+        public string CompressorEnergyPrice { get; set; }
+
+        public Project()
+        {
+            Options = new ProjectOptions();
+            Language = new Language();
+            FastSaving = new FastSaving(Options);
+            Inputs = new Dictionary<string, string>();
+        }
+
+        /// <summary>
+        /// Reads a number in the project's format; an empty or unfinished entry counts as 0.
+        /// </summary>
+        public double toDouble(string sValue)
+        {
+            double dValue;
+            if (Double.TryParse(sValue, System.Globalization.NumberStyles.Float, Options.NumberFormatInfo, out dValue))
+                return dValue;
+            return 0;
+        }
+
+        public double getInput(string sName)
+        {
+            string sValue;
+            Inputs.TryGetValue(sName, out sValue);
+            return toDouble(sValue);
+        }
+    }
+}

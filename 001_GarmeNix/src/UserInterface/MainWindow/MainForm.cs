@@ -1,0 +1,203 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using GalleLio;
+using GarmeNix.Calculation;
+using GarmeNix.DataClasses;
+using GarmeNix.Enums;
+using GarmeNix.Helpers;
+
+namespace GarmeNix.UserInterface.MainWindow
+{
+    /// <summary>
+    /// The main window: the File and Tools menus, the choice of calculator, and the chosen
+    /// calculator's page. Every page works on the one shared project.
+    /// </summary>
+    public class MainForm : Form
+    {
+        private Project m_project = Project.Current;
+
+        public SystemPage PumpPage;
+        public SystemPage FanPage;
+        public SystemPage CompressorPage;
+        public FastSavingsCalculator FastSavingsCalculator;
+        /// <summary>
+        /// The pages in the order of CalculatorType.
+        /// </summary>
+        private Control[] m_pages;
+
+        private MenuStrip menuStrip = new MenuStrip();
+        private ToolStripMenuItem fileToolStripMenuItem = new ToolStripMenuItem();
+        private ToolStripMenuItem newToolStripMenuItem = new ToolStripMenuItem();
+        private ToolStripMenuItem openToolStripMenuItem = new ToolStripMenuItem();
+        private ToolStripMenuItem saveToolStripMenuItem = new ToolStripMenuItem();
+        private ToolStripMenuItem exitToolStripMenuItem = new ToolStripMenuItem();
+        private ToolStripMenuItem toolsToolStripMenuItem = new ToolStripMenuItem();
+        private ToolStripMenuItem optionsToolStripMenuItem = new ToolStripMenuItem();
+        private GroupBox selectSystemGroupBox = new GroupBox();
+        private RadioButton[] calculatorRadioButtons = new RadioButton[4];
+        private Panel contentPanel = new Panel();
+
+        public MainForm()
+        {
+            loadOptions(m_project.Options);
+            m_project.Language.changeLanguage();
+
+            PumpPage = createPumpPage();
+            FanPage = createFanPage();
+            CompressorPage = createCompressorPage();
+            FastSavingsCalculator = new FastSavingsCalculator();
+            m_pages = new Control[] { PumpPage, FanPage, CompressorPage, FastSavingsCalculator };
+
+            InitializeComponent();
+
+            foreach (SystemPage page in new SystemPage[] { PumpPage, FanPage, CompressorPage })
+            {
+                SystemPage systemPage = page;
+                EventHandler handler = (sender, e) => inputChanged(systemPage);
+                page.Inputs.inputChangedPointer = handler;
+                page.DwellTimes.inputChangedPointer = handler;
+                page.Payback.inputChangedPointer = handler;
+            }
+            FastSavingsCalculator.inputChangedPointer = new EventHandler((sender, e) => { });
+
+            setLanguage();
+            changeUnits(null);
+            foreach (SystemPage page in new SystemPage[] { PumpPage, FanPage, CompressorPage })
+            {
+                page.Inputs.loadProject();
+                page.DwellTimes.loadProject();
+            }
+            selectCalculator(CalculatorType.Pump);
+        }
+
+        private void InitializeComponent()
+        {
+            fileToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { newToolStripMenuItem, openToolStripMenuItem, saveToolStripMenuItem, exitToolStripMenuItem });
+            toolsToolStripMenuItem.DropDownItems.Add(optionsToolStripMenuItem);
+            menuStrip.Items.AddRange(new ToolStripItem[] { fileToolStripMenuItem, toolsToolStripMenuItem });
+            exitToolStripMenuItem.Click += (sender, e) => Close();
+            optionsToolStripMenuItem.Click += (sender, e) => openOptionsWindow();
+
+            for (int i = 0; i < calculatorRadioButtons.Length; i++)
+            {
+                CalculatorType type = (CalculatorType)i;
+                calculatorRadioButtons[i] = new RadioButton();
+                calculatorRadioButtons[i].SetBounds(12, 28 + i * 30, 180, 24);
+                calculatorRadioButtons[i].CheckedChanged += (sender, e) => { if (((RadioButton)sender).Checked) selectCalculator(type); };
+                selectSystemGroupBox.Controls.Add(calculatorRadioButtons[i]);
+            }
+            selectSystemGroupBox.Dock = DockStyle.Left;
+            selectSystemGroupBox.Width = 200;
+            contentPanel.Dock = DockStyle.Fill;
+
+            Controls.Add(contentPanel);
+            Controls.Add(selectSystemGroupBox);
+            Controls.Add(menuStrip);
+            MainMenuStrip = menuStrip;
+            ClientSize = new Size(1280, 860);
+            StartPosition = FormStartPosition.CenterScreen;
+        }
+
+        /// <summary>
+        /// Reads the user's Options.xml into the given options.
+        /// </summary>
+        public static void loadOptions(ProjectOptions options)
+        {
+            options.Language = Utils.GetOption("language");
+            options.UnitOfFlow = Utils.GetOption("unitOfFlow");
+            options.UnitOfDensity = Utils.GetOption("unitOfDensity");
+            options.UnitOfPower = Utils.GetOption("unitOfPower");
+            options.UnitOfTemperature = Utils.GetOption("unitOfTemperature");
+            options.UnitOfPressure = Utils.GetOption("unitOfPressure");
+            options.UnitOfLength = Utils.GetOption("unitOfLength");
+            options.Currency = Utils.GetOption("currency");
+            options.DecimalSeparator = Utils.GetOption("decimalSeparator");
+        }
+
+        public void selectCalculator(CalculatorType type)
+        {
+            calculatorRadioButtons[(int)type].Checked = true;
+            Control page = m_pages[(int)type];
+            if (contentPanel.Controls.Contains(page))
+                return;
+            contentPanel.Controls.Clear();
+            page.Dock = DockStyle.Fill;
+            contentPanel.Controls.Add(page);
+        }
+
+        public CalculatorType SelectedCalculator
+        {
+            get { return (CalculatorType)Array.IndexOf(m_pages, contentPanel.Controls[0]); }
+        }
+
+        private void inputChanged(SystemPage page)
+        {
+            page.calculate();
+        }
+
+        private void setLanguage()
+        {
+            Language language = m_project.Language;
+            Text = language.getMainTitle();
+            fileToolStripMenuItem.Text = language.getFileToolStripMenuItem();
+            newToolStripMenuItem.Text = language.getNewToolStripMenuItem();
+            openToolStripMenuItem.Text = language.getOpenToolStripMenuItem();
+            saveToolStripMenuItem.Text = language.getSaveToolStripMenuItem();
+            exitToolStripMenuItem.Text = language.getExitToolStripMenuItem();
+            toolsToolStripMenuItem.Text = language.getToolsToolStripMenuItem();
+            optionsToolStripMenuItem.Text = language.getOptionsToolStripMenuItem();
+            selectSystemGroupBox.Text = language.getSelectSystemGroupBox();
+            calculatorRadioButtons[0].Text = language.getPumpCalculatorRadioButton();
+            calculatorRadioButtons[1].Text = language.getFanCalculatorRadioButton();
+            calculatorRadioButtons[2].Text = language.getCompressorCalculatorRadioButton();
+            calculatorRadioButtons[3].Text = "Fast Savings";
+
+            foreach (SystemPage page in new SystemPage[] { PumpPage, FanPage, CompressorPage })
+            {
+                page.setLanguage(language);
+                page.Inputs.setLanguage(language);
+                page.DwellTimes.setLanguage(language);
+            }
+            ((PaybackPump)PumpPage.Payback).setLanguage(language);
+            ((PaybackFan)FanPage.Payback).setLanguage(language);
+            ((PaybackCompressor)CompressorPage.Payback).setLanguage(language);
+        }
+
+        /// <summary>
+        /// Shows the units of the project's options; with the options they replace, the system
+        /// inputs are converted into the new units.
+        /// </summary>
+        private void changeUnits(ProjectOptions oldOptions)
+        {
+            ProjectOptions options = m_project.Options;
+            ((PaybackPump)PumpPage.Payback).changeUnits(options.Currency, options.NumberFormatInfo);
+            ((PaybackFan)FanPage.Payback).changeUnits(options.Currency, options.NumberFormatInfo);
+            ((PaybackCompressor)CompressorPage.Payback).changeUnits(options.Currency, options.NumberFormatInfo);
+            foreach (SystemPage page in new SystemPage[] { PumpPage, FanPage, CompressorPage })
+            {
+                page.Inputs.changeUnits(oldOptions);
+                page.DwellTimes.changeUnits(oldOptions);
+            }
+        }
+
+        public void openOptionsWindow()
+        {
+        }
+
+        private SystemPage createPumpPage()
+        {
+            return new SystemPage(new SystemInputs(), new SystemInputs(), new PaybackPump(), () => new CalculationResult());
+        }
+
+        private SystemPage createFanPage()
+        {
+            return new SystemPage(new SystemInputs(), new SystemInputs(), new PaybackFan(), () => new CalculationResult());
+        }
+
+        private SystemPage createCompressorPage()
+        {
+            return new SystemPage(new SystemInputs(), new SystemInputs(), new PaybackCompressor(), () => new CalculationResult());
+        }
+    }
+}
