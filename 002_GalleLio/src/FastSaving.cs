@@ -150,9 +150,9 @@ namespace GalleLio
 		{
 			get
 			{
-				// Index = tenth + 1, so 0-9 % gives 1 and 100 % gives 11. With 11 entries, 100 %
-				// falls back to the last element, index 10.
-				int eff = (FlowRate / 10) + 1;
+				// Index = tenth, so 0-9 % gives 0 and 100 % gives 10: the 11 entries stand for 0 %,
+				// 10 % ... 100 %.
+				int eff = FlowRate / 10;
 				if (Efficiencies.Length > eff)
 					return Efficiencies[eff];
 				else

@@ -11,34 +11,49 @@ namespace GarmeNix.Tests
 {
     public class StartTests
     {
+        private static MainForm s_form;
+
         /// <summary>
-        /// Runs Program's own start steps (temp folder, user files) and creates the main window.
+        /// The one main window of the tests, started as Program starts it (temp folder, user files)
+        /// and shown.
         /// </summary>
-        public static MainForm Start()
+        public static MainForm Form
         {
-            System.Type program = typeof(MainForm).Assembly.GetType("GarmeNix.Program");
-            program.GetMethod("CreateTempDir", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
-            program.GetMethod("CheckUserSpecificFiles", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
-            MainForm form = new MainForm();
-            form.CreateControl();
-            return form;
+            get
+            {
+                if (s_form == null)
+                {
+                    System.Type program = typeof(MainForm).Assembly.GetType("GarmeNix.Program");
+                    program.GetMethod("CreateTempDir", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                    program.GetMethod("CheckUserSpecificFiles", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                    s_form = new MainForm();
+                    s_form.Show();
+                }
+                return s_form;
+            }
+        }
+
+        /// <summary>
+        /// The text of one of a control's labels, by its designer name.
+        /// </summary>
+        public static string LabelText(Control control, string sName)
+        {
+            return control.Controls.Find(sName, true)[0].Text;
         }
 
         [Fact]
         public void MainWindowHoldsTheRealControlsOnTheSharedProject()
         {
-            using (MainForm form = Start())
-            {
-                Assert.IsType<PaybackPump>(form.PumpPage.Payback);
-                Assert.IsType<PaybackFan>(form.FanPage.Payback);
-                Assert.IsType<PaybackCompressor>(form.CompressorPage.Payback);
-                Assert.Same(Project.Current.FastSaving, form.FastSavingsCalculator.FastSaving);
-                Assert.NotNull(form.PumpPage.Payback.inputChangedPointer);
-                Assert.Equal("m³/h", Project.Current.Options.UnitOfFlow);
+            MainForm form = Form;
+            Assert.IsType<PaybackPump>(form.PumpPage.Payback);
+            Assert.IsType<PaybackFan>(form.FanPage.Payback);
+            Assert.IsType<PaybackCompressor>(form.CompressorPage.Payback);
+            Assert.Same(Project.Current.FastSaving, form.FastSavingsCalculator.FastSaving);
+            Assert.NotNull(form.PumpPage.Payback.inputChangedPointer);
+            Assert.Equal("m³/h", Project.Current.Options.UnitOfFlow);
 
-                form.selectCalculator(CalculatorType.Compressor);
-                Assert.Equal(CalculatorType.Compressor, form.SelectedCalculator);
-            }
+            form.selectCalculator(CalculatorType.Compressor);
+            Assert.Equal(CalculatorType.Compressor, form.SelectedCalculator);
         }
     }
 }

@@ -60,6 +60,8 @@ namespace GarmeNix.DataClasses
             Options = new ProjectOptions();
             Language = new Language();
             FastSaving = new FastSaving(Options);
+            // The quick estimate weighs the saving by the pump's default factors under speed control.
+            FastSaving.Efficiencies = new PumpCalculator().EfficiencyUnderSpeedControl;
             Inputs = new Dictionary<string, string>();
         }
 

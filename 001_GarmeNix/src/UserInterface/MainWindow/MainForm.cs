@@ -60,6 +60,7 @@ namespace GarmeNix.UserInterface.MainWindow
                 page.Payback.inputChangedPointer = handler;
             }
             FastSavingsCalculator.inputChangedPointer = new EventHandler((sender, e) => { });
+            m_project.FastSaving.PropertyChanged += (sender, e) => readBoundLabels(FastSavingsCalculator);
 
             setLanguage();
             changeUnits(null);
@@ -134,6 +135,19 @@ namespace GarmeNix.UserInterface.MainWindow
         private void inputChanged(SystemPage page)
         {
             page.calculate();
+        }
+
+        /// <summary>
+        /// Mono refreshes only the controls bound to the FastSaving property that changed, where
+        /// .NET refreshes every binding of the object; the calculated results are read again here.
+        /// </summary>
+        private static void readBoundLabels(Control control)
+        {
+            if (control is Label)
+                foreach (Binding binding in control.DataBindings)
+                    binding.ReadValue();
+            foreach (Control child in control.Controls)
+                readBoundLabels(child);
         }
 
         private void setLanguage()
