@@ -135,12 +135,12 @@ namespace GalleLio
         }
 
         /// <summary>
-        /// Multiplies rated power by the efficiencies rather than dividing, so the result is
-        /// smaller than rated power times the duty cycle and hours.
+        /// Divides rated power by the efficiencies, as the other power methods do, and runs it for
+        /// the duty cycle of the yearly hours.
         /// </summary>
         public double calculateEnergyRequiredPerYearForOnOffControl(double dDutyCycle)
         {
-            return (dDutyCycle * m_dSIMotorRatedPower * m_dModifiedNominalEfficiencyOfPump * m_dModifiedNominalEfficiencyOfMotor * m_dModifiedNominalEfficiencyOfTransmission * m_dTotalOperatingTimePerYear);
+            return (dDutyCycle * m_dSIMotorRatedPower * m_dTotalOperatingTimePerYear) / (m_dModifiedNominalEfficiencyOfPump * m_dModifiedNominalEfficiencyOfMotor * m_dModifiedNominalEfficiencyOfTransmission);
         }
 
         public double calculateTotalEnergyCostPerYearForSpeedControl(double dTotalEnergyRequiredOverOneYearForSpeedControl)

@@ -32,8 +32,7 @@ namespace GalleLio
         #endregion
         #region Constructors
         /// <summary>
-        /// Only this constructor loads the default efficiency factors; the Pump constructor leaves
-        /// them all zero, so the power results there divide by zero.
+        /// Both constructors load the default efficiency factors.
         /// </summary>
         public PumpCalculator()
         {
@@ -49,6 +48,8 @@ namespace GalleLio
         public PumpCalculator(Pump pump)
         {
             m_pump = pump;
+            setPumpEfficiencyUnderSpeedControlArray();
+            setPumpEfficiencyUnderThrottleControlArray();
         }
         #endregion
         #region Properties
@@ -134,8 +135,8 @@ namespace GalleLio
         }
         public void setPumpEfficiencyUnderSpeedControlArray(Double[] dPumpEfficiencyUnderSpeedControl)
         {
-            // Copies only indices 0 to 9; index 10 (100 % flow) keeps its previous value.
-            for (int i = 0; i < 10; i++)
+            // Copies all 11 factors, index 10 being 100 % flow.
+            for (int i = 0; i < 11; i++)
             {
                 m_dPumpEfficiencyUnderSpeedControl[i] = dPumpEfficiencyUnderSpeedControl[i];
             }
@@ -159,8 +160,7 @@ namespace GalleLio
 
         public void setPumpEfficiencyUnderThrottleControlArray(Double[] dPumpEfficiencyUnderThrottleControl)
         {
-            // As above, index 10 is never overwritten.
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < 11; i++)
             {
                 m_dPumpEfficiencyUnderThrottleControl[i] = dPumpEfficiencyUnderThrottleControl[i];
             }

@@ -41,6 +41,15 @@ namespace GarmeNix.Tests
             return control.Controls.Find(sName, true)[0].Text;
         }
 
+        /// <summary>
+        /// Types values into a control's boxes, given as name, value, name, value ...
+        /// </summary>
+        public static void Enter(Control control, params string[] namesAndValues)
+        {
+            for (int i = 0; i < namesAndValues.Length; i += 2)
+                control.Controls.Find(namesAndValues[i], true)[0].Text = namesAndValues[i + 1];
+        }
+
         [Fact]
         public void MainWindowHoldsTheRealControlsOnTheSharedProject()
         {

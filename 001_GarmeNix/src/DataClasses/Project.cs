@@ -82,5 +82,16 @@ namespace GarmeNix.DataClasses
             Inputs.TryGetValue(sName, out sValue);
             return toDouble(sValue);
         }
+
+        /// <summary>
+        /// The inputs sName0, sName1 ... in order, e.g. the 11 dwell times.
+        /// </summary>
+        public double[] getInputs(string sName, int iCount)
+        {
+            double[] dValues = new double[iCount];
+            for (int i = 0; i < iCount; i++)
+                dValues[i] = getInput(sName + i);
+            return dValues;
+        }
     }
 }

@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Xml;
+using GarmeNix.DataClasses;
 
 namespace GarmeNix.Helpers
 {
@@ -27,6 +29,19 @@ namespace GarmeNix.Helpers
                 element = (XmlElement)document.DocumentElement.AppendChild(document.CreateElement(sName));
             element.InnerText = sValue;
             document.Save(ApplicationPath.OptionsFilePath);
+        }
+    
+        /// <summary>
+        /// The liquids listed in the user's Settings.xml, density in kg/m³ with "." as separator.
+        /// </summary>
+        public static List<Liquid> GetLiquids()
+        {
+            XmlDocument document = new XmlDocument();
+            document.Load(ApplicationPath.SettingsFilePath);
+            List<Liquid> liquids = new List<Liquid>();
+            foreach (XmlElement element in document.DocumentElement.GetElementsByTagName("liquid"))
+                liquids.Add(new Liquid(element.GetAttribute("name"), element.GetAttribute("density")));
+            return liquids;
         }
     }
 }

@@ -1,11 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using GalleLio;
 using GarmeNix.Calculation;
 using GarmeNix.DataClasses;
 using GarmeNix.Enums;
 using GarmeNix.Helpers;
+using GarmeNix.UserInterface.UserControls;
 
 namespace GarmeNix.UserInterface.MainWindow
 {
@@ -201,7 +204,49 @@ namespace GarmeNix.UserInterface.MainWindow
 
         private SystemPage createPumpPage()
         {
-            return new SystemPage(new SystemInputs(), new SystemInputs(), new PaybackPump(), () => new CalculationResult());
+            SystemInputs inputs = new SystemInputs();
+            List<Liquid> liquids = Utils.GetLiquids();
+            ComboBox liquid = inputs.addChoice(null, l => l.getSelectLiquidLabel(), l => liquids.ConvertAll(x => x.getName()).ToArray());
+            NumericTextBox density = inputs.addInput("PumpLiquidDensity", l => l.getLiquidDensityLabel(), o => o.UnitOfDensity, Density.Convert);
+            liquid.SelectedIndexChanged += (sender, e) =>
+            {
+                if (liquid.SelectedIndex >= 0)
+                    density.Text = Density.Convert(Double.Parse(liquids[liquid.SelectedIndex].getDensity(), CultureInfo.InvariantCulture), Density.KgM3, m_project.Options.UnitOfDensity).ToString(m_project.Options.NumberFormatInfo);
+            };
+            inputs.addInput("PumpNominalFlow", l => l.getPumpNominalFlowLabel(), o => o.UnitOfFlow, Flow.Convert);
+            inputs.addInput("PumpNominalHead", l => l.getNominalHeadLabel(), o => o.UnitOfLength, Length.Convert);
+            inputs.addInput("PumpMaximumHead", l => l.getMaximumHeadLabel(), o => o.UnitOfLength, Length.Convert);
+            inputs.addInput("PumpStaticHead", l => l.getStaticHeadLabel(), o => o.UnitOfLength, Length.Convert);
+            inputs.addInput("PumpMotorRatedPower", l => l.getRatedPowerOfMotorLabel(), o => o.UnitOfPower, Power.Convert);
+            inputs.addInput("PumpEfficiencyOfPump", l => l.getNominalEfficiencyOfPumpLabel(), o => "%", null);
+            addEfficienciesAndHours(inputs, "Pump");
+            inputs.addResult(l => l.getCalculatedPowerOfMotorLabel(), o => o.UnitOfPower);
+
+            PaybackPump payback = new PaybackPump();
+            return new SystemPage(inputs, createDwellTimes("Pump"), payback, () => PumpCalculation.calculate(m_project, payback));
+        }
+
+        private static void addEfficienciesAndHours(SystemInputs inputs, string sSystem)
+        {
+            inputs.addInput(sSystem + "EfficiencyOfMotor", l => l.getNominalEfficiencyOfMotorLabel(), o => "%", null);
+            inputs.addInput(sSystem + "EfficiencyOfTransmission", l => l.getNominalEfficiencyOfTransmissionLabel(), o => "%", null);
+            inputs.addInput(sSystem + "EfficiencyOfDrive", l => l.getNominalEfficiencyOfDriveLabel(), o => "%", null);
+            inputs.addInput(sSystem + "HoursPerYear", l => l.getHoursInUsePerYearLabel(), o => "h", null);
+        }
+
+        /// <summary>
+        /// The share of the yearly hours spent at 0 %, 10 % ... 100 % of nominal flow.
+        /// </summary>
+        private static SystemInputs createDwellTimes(string sSystem)
+        {
+            SystemInputs dwellTimes = new SystemInputs();
+            dwellTimes.addHeading(l => l.getDwellTimesSpecifyLabel());
+            for (int i = 0; i < 11; i++)
+            {
+                string sFlow = " " + (i * 10) + " %";
+                dwellTimes.addInput(sSystem + "DwellTime" + i, l => l.getFlowRateLabel() + sFlow, o => "%", null);
+            }
+            return dwellTimes;
         }
 
         private SystemPage createFanPage()

@@ -83,6 +83,11 @@ namespace GarmeNix.UserInterface.MainWindow
             m_results.Add(value);
         }
 
+        public void addHeading(Func<Language, string> caption)
+        {
+            addRow(new Row { Caption = caption, Unit = o => "", Box = new Label() });
+        }
+
         private void addRow(Row row)
         {
             row.CaptionLabel.SetBounds(10, m_iTop + 3, 320, 20);
@@ -96,6 +101,8 @@ namespace GarmeNix.UserInterface.MainWindow
                 row.UnitLabel.MouseEnter += (s, e) => ChangeUnitLabelFont_MouseEnter(s);
                 row.UnitLabel.MouseLeave += (s, e) => ChangeUnitLabelFont_MouseLeave(s);
             }
+            if (row.Name != null)
+                row.Box.Name = row.Name;
             if (row.Name != null && row.Items == null)
                 row.Box.TextChanged += new EventHandler(Box_Changed);
             row.Box.Tag = row;

@@ -33,11 +33,7 @@ namespace GarmeNix.UserInterface.MainWindow
             for (int i = 0; i < 3; i++)
             {
                 TabPage tab = new TabPage();
-                m_graphs[i] = new ZedGraphControl();
-                m_graphs[i].Dock = DockStyle.Fill;
-                m_graphs[i].Visible = false;
                 panels[i].Dock = DockStyle.Left;
-                tab.Controls.Add(m_graphs[i]);
                 tab.Controls.Add(panels[i]);
                 m_tabs.TabPages.Add(tab);
             }
@@ -61,9 +57,17 @@ namespace GarmeNix.UserInterface.MainWindow
             Inputs.setResults(result.Values);
             for (int i = 0; i < 3; i++)
             {
-                m_graphs[i].Visible = result.Graphs[i] != null;
-                if (result.Graphs[i] != null)
-                    draw(m_graphs[i], result.Graphs[i]);
+                if (result.Graphs[i] == null)
+                    continue;
+                // A tab gets its graph with the first result that has one, beside its panel.
+                if (m_graphs[i] == null)
+                {
+                    m_graphs[i] = new ZedGraphControl();
+                    m_graphs[i].Dock = DockStyle.Fill;
+                    m_tabs.TabPages[i].Controls.Add(m_graphs[i]);
+                    m_graphs[i].BringToFront();
+                }
+                draw(m_graphs[i], result.Graphs[i]);
             }
             return result;
         }
