@@ -78,8 +78,8 @@ namespace GalleLio
 		public void setFan(Fan fan)
 		{
 			m_fan = fan;
-			// setFan converts the fan to SI units and percentages in place, so calling it twice on
-			// the same Fan object would convert twice.
+			// setFan makes the fan's SI and fraction copies from its raw inputs, so calling it again
+			// on the same Fan object gives the same result.
 			m_fan.convertUnitsToSI();
 			m_fan.convertPercentages();
 		}
@@ -163,7 +163,7 @@ namespace GalleLio
 		public void setFanEfficiencyUnderSpeedControlArray(double[] dFanEfficiencyUnderSpeedControl)
 		{
 			// We calculate the gross fan efficiency for each speed curve.
-			for (int i=0; i<10; i++)
+			for (int i=0; i<11; i++)
 			{
 				m_dFanEfficiencyUnderSpeedControl[i] = dFanEfficiencyUnderSpeedControl[i];
 			}
@@ -190,7 +190,7 @@ namespace GalleLio
 		public void setFanEfficiencyUnderDamperControlArray(double[] dPFanEfficiencyUnderDamperControl)
 		{
 			// We calculate the gross fan efficiency for each damper curve.
-			for (int i=0; i<10; i++)
+			for (int i=0; i<11; i++)
 			{
 				m_dFanEfficiencyUnderDamperControl[i] = dPFanEfficiencyUnderDamperControl[i];
 			}
@@ -216,7 +216,7 @@ namespace GalleLio
 		public void setFanEfficiencyUnderPitchControlArray(double[] dPFanEfficiencyUnderPitchControl)
 		{
 			// We calculate the gross fan efficiency for each pitch curve.
-			for (int i=0; i<10; i++)
+			for (int i=0; i<11; i++)
 			{
 				m_dFanEfficiencyUnderPitchControl[i] = dPFanEfficiencyUnderPitchControl[i];
 			}

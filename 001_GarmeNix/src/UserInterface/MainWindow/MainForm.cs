@@ -251,7 +251,21 @@ namespace GarmeNix.UserInterface.MainWindow
 
         private SystemPage createFanPage()
         {
-            return new SystemPage(new SystemInputs(), new SystemInputs(), new PaybackFan(), () => new CalculationResult());
+            SystemInputs inputs = new SystemInputs();
+            inputs.addInput("FanHumidity", l => l.getHumidityLabel(), o => "%", null);
+            inputs.addInput("FanGasTemperature", l => l.getGasTemperatureLabel(), o => o.UnitOfTemperature, Temperature.Convert);
+            inputs.addInput("FanAltitude", l => l.getAltitudeLabel(), o => o.UnitOfLength, Length.Convert);
+            inputs.addResult(l => l.getGasDensityLabel(), o => o.UnitOfDensity);
+            inputs.addInput("FanNominalFlow", l => l.getFanNominalFlowLabel(), o => o.UnitOfFlow, Flow.Convert);
+            inputs.addInput("FanTotalPressureIncrease", l => l.getFanTotalPressureIncreaseLabel(), o => o.UnitOfPressure, Pressure.Convert);
+            inputs.addInput("FanMaximumPressure", l => l.getMaximumPressureLabel(), o => o.UnitOfPressure, Pressure.Convert);
+            inputs.addInput("FanMotorRatedPower", l => l.getRatedPowerOfMotorLabel(), o => o.UnitOfPower, Power.Convert);
+            inputs.addInput("FanEfficiencyOfFan", l => l.getNominalEfficiencyOfFanLabel(), o => "%", null);
+            addEfficienciesAndHours(inputs, "Fan");
+            inputs.addResult(l => l.getCalculatedPowerOfMotorLabel(), o => o.UnitOfPower);
+
+            PaybackFan payback = new PaybackFan();
+            return new SystemPage(inputs, createDwellTimes("Fan"), payback, () => FanCalculation.calculate(m_project, payback));
         }
 
         private SystemPage createCompressorPage()
