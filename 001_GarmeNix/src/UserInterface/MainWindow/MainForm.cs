@@ -270,7 +270,19 @@ namespace GarmeNix.UserInterface.MainWindow
 
         private SystemPage createCompressorPage()
         {
-            return new SystemPage(new SystemInputs(), new SystemInputs(), new PaybackCompressor(), () => new CalculationResult());
+            SystemInputs inputs = new SystemInputs();
+            inputs.addChoice("CompressorSystemType", l => l.getSystemTypeLabel(), l => new string[] { l.getReciprocatingSystem(), l.getRotarySystem(), l.getCentrifugalSystem() });
+            inputs.addInput("CompressorNominalFlow", l => l.getCompressorNominalFlowLabel(), o => o.UnitOfFlow, Flow.Convert);
+            inputs.addInput("CompressorInletPressure", l => l.getCompressorInletPressureLabel(), o => o.UnitOfPressure, Pressure.Convert);
+            inputs.addInput("CompressorOutputPressure", l => l.getCompressorOutputPressureLabel(), o => o.UnitOfPressure, Pressure.Convert);
+            inputs.addInput("CompressorHeatCapacityRatio", l => l.getGasHeatCapacityRatioLabel(), o => "", null);
+            inputs.addInput("CompressorMotorRatedShaftPower", l => l.getCompressorRatedShaftPowerLabel(), o => o.UnitOfPower, Power.Convert);
+            inputs.addInput("CompressorEfficiencyOfCompressor", l => l.getNominalEfficiencyOfCompressorLabel(), o => "%", null);
+            addEfficienciesAndHours(inputs, "Compressor");
+            inputs.addResult(l => l.getCompressorShaftPowerLabel(), o => o.UnitOfPower);
+
+            PaybackCompressor payback = new PaybackCompressor();
+            return new SystemPage(inputs, createDwellTimes("Compressor"), payback, () => CompressorCalculation.calculate(m_project, payback));
         }
     }
 }

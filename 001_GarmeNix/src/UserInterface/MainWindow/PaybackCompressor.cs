@@ -211,8 +211,8 @@ namespace GarmeNix.UserInterface.MainWindow
         {
             // These assignments go through the property setters and so fire TextChanged. Each
             // handler writes the value back into the project and reports an input change.
-            this.DriveSystemInstallationCost = m_project.PumpDriveSystemInstallationCost;
-            this.DriveSystemComponentCost = m_project.PumpDriveSystemComponentCost;
+            this.DriveSystemInstallationCost = m_project.CompressorDriveSystemInstallationCost;
+            this.DriveSystemComponentCost = m_project.CompressorDriveSystemComponentCost;
             this.TurnvalveSystemInstallationCost = m_project.CompressorTurnvalveInstallationCost;
             this.TurnvalveSystemComponentCost = m_project.CompressorTurnvalveComponentCost;
             this.ModulationSystemInstallationCost = m_project.CompressorModulationInstallationCost;

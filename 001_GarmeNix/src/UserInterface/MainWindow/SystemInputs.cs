@@ -67,6 +67,7 @@ namespace GarmeNix.UserInterface.MainWindow
             ComboBox box = new ComboBox();
             box.DropDownStyle = ComboBoxStyle.DropDownList;
             addRow(new Row { Name = sName, Caption = caption, Unit = o => "", Items = items, Box = box });
+            box.Width = 200;
             if (sName != null)
                 box.SelectedIndexChanged += new EventHandler(Box_Changed);
             return box;
