@@ -11,7 +11,7 @@ namespace GarmeNix.Tests
         /// pump, 90 % motor, 100 % transmission and 95 % drive efficiency, 8760 h a year; 0.1 a
         /// kWh, the drive 2000 + 8000, throttling 1000 + 1000 and on-off 500 + 500.
         /// </summary>
-        private static PaybackPump EnterPump(string sTimeAtHalfFlow, string sTimeAtFullFlow)
+        internal static PaybackPump EnterPump(string sTimeAtHalfFlow, string sTimeAtFullFlow)
         {
             MainForm form = StartTests.Form;
             form.selectCalculator(CalculatorType.Pump);

@@ -17,7 +17,7 @@ namespace GarmeNix.Tests
         /// The one main window of the tests, started as Program starts it (temp folder, user files)
         /// and shown.
         /// </summary>
-        public static MainForm Form
+        internal static MainForm Form
         {
             get
             {
@@ -36,7 +36,7 @@ namespace GarmeNix.Tests
         /// <summary>
         /// The text of one of a control's labels, by its designer name.
         /// </summary>
-        public static string LabelText(Control control, string sName)
+        internal static string LabelText(Control control, string sName)
         {
             return control.Controls.Find(sName, true)[0].Text;
         }
@@ -44,7 +44,7 @@ namespace GarmeNix.Tests
         /// <summary>
         /// Types values into a control's boxes, given as name, value, name, value ...
         /// </summary>
-        public static void Enter(Control control, params string[] namesAndValues)
+        internal static void Enter(Control control, params string[] namesAndValues)
         {
             for (int i = 0; i < namesAndValues.Length; i += 2)
                 control.Controls.Find(namesAndValues[i], true)[0].Text = namesAndValues[i + 1];

@@ -8,6 +8,7 @@ using GarmeNix.Calculation;
 using GarmeNix.DataClasses;
 using GarmeNix.Enums;
 using GarmeNix.Helpers;
+using GarmeNix.UserInterface.OptionsWindow;
 using GarmeNix.UserInterface.UserControls;
 
 namespace GarmeNix.UserInterface.MainWindow
@@ -40,6 +41,11 @@ namespace GarmeNix.UserInterface.MainWindow
         private GroupBox selectSystemGroupBox = new GroupBox();
         private RadioButton[] calculatorRadioButtons = new RadioButton[4];
         private Panel contentPanel = new Panel();
+        /// <summary>
+        /// Set while FastSaving converts its inputs to new options one by one, when its results
+        /// cannot be read yet.
+        /// </summary>
+        private bool m_bChangingOptions;
 
         public MainForm()
         {
@@ -63,7 +69,7 @@ namespace GarmeNix.UserInterface.MainWindow
                 page.Payback.inputChangedPointer = handler;
             }
             FastSavingsCalculator.inputChangedPointer = new EventHandler((sender, e) => { });
-            m_project.FastSaving.PropertyChanged += (sender, e) => readBoundLabels(FastSavingsCalculator);
+            m_project.FastSaving.PropertyChanged += (sender, e) => { if (!m_bChangingOptions) readBindings(FastSavingsCalculator, true); };
 
             setLanguage();
             changeUnits(null);
@@ -141,16 +147,17 @@ namespace GarmeNix.UserInterface.MainWindow
         }
 
         /// <summary>
-        /// Mono refreshes only the controls bound to the FastSaving property that changed, where
-        /// .NET refreshes every binding of the object; the calculated results are read again here.
+        /// Mono's bindings do not follow INotifyPropertyChanged, where .NET refreshes every binding
+        /// of the object that changed: the calculated results (bLabelsOnly), or after new options
+        /// and language every bound text, are read again here.
         /// </summary>
-        private static void readBoundLabels(Control control)
+        private static void readBindings(Control control, bool bLabelsOnly)
         {
-            if (control is Label)
+            if (!bLabelsOnly || control is Label)
                 foreach (Binding binding in control.DataBindings)
                     binding.ReadValue();
             foreach (Control child in control.Controls)
-                readBoundLabels(child);
+                readBindings(child, bLabelsOnly);
         }
 
         private void setLanguage()
@@ -200,6 +207,32 @@ namespace GarmeNix.UserInterface.MainWindow
 
         public void openOptionsWindow()
         {
+            using (OptionsForm optionsForm = new OptionsForm(m_project.Language))
+            {
+                if (optionsForm.ShowDialog(this) == DialogResult.OK)
+                    applyOptions();
+            }
+        }
+
+        /// <summary>
+        /// Replaces the project's options with new ones from the user's Options.xml, and brings
+        /// the language, the units, the numbers and the results to them.
+        /// </summary>
+        private void applyOptions()
+        {
+            ProjectOptions oldOptions = m_project.Options;
+            ProjectOptions options = new ProjectOptions();
+            loadOptions(options);
+            m_project.Options = options;
+            m_bChangingOptions = true;
+            m_project.FastSaving.ProjectOptions = options;
+            m_bChangingOptions = false;
+            m_project.Language.changeLanguage();
+            readBindings(FastSavingsCalculator, false);
+            setLanguage();
+            changeUnits(oldOptions);
+            foreach (SystemPage page in new SystemPage[] { PumpPage, FanPage, CompressorPage })
+                page.calculate();
         }
 
         private SystemPage createPumpPage()
