@@ -13,7 +13,7 @@ namespace GarmeNix.Tests
         /// motor, 100 % transmission, 96 % drive, 8000 h a year, all at 50 % flow; 0.1 a kWh; the
         /// drive 12000, turnvalve 3000, modulation 1000, load-unload 2000.
         /// </summary>
-        private static PaybackCompressor EnterCompressor(int iSystemType)
+        internal static PaybackCompressor EnterCompressor(int iSystemType)
         {
             MainForm form = StartTests.Form;
             form.selectCalculator(CalculatorType.Compressor);

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
+using System.Xml;
 using GalleLio;
 
 namespace GarmeNix.DataClasses
@@ -92,6 +94,84 @@ namespace GarmeNix.DataClasses
             for (int i = 0; i < iCount; i++)
                 dValues[i] = getInput(sName + i);
             return dValues;
+        }
+
+        /// <summary>
+        /// Writes the costs and prices, the systems' inputs and the fast savings inputs to an XML
+        /// file, as the user typed them.
+        /// </summary>
+        public void save(string sFileName)
+        {
+            XmlDocument document = new XmlDocument();
+            XmlElement project = (XmlElement)document.AppendChild(document.CreateElement("project"));
+            write((XmlElement)project.AppendChild(document.CreateElement("costs")), this);
+            XmlElement inputs = (XmlElement)project.AppendChild(document.CreateElement("inputs"));
+            foreach (KeyValuePair<string, string> input in Inputs)
+                add(inputs, input.Key, input.Value);
+            write((XmlElement)project.AppendChild(document.CreateElement("fastSaving")), FastSaving);
+            document.Save(sFileName);
+        }
+
+        /// <summary>
+        /// Reads a file written by save into this project; a file that is not a project changes
+        /// nothing and gives false.
+        /// </summary>
+        public bool load(string sFileName)
+        {
+            XmlDocument document = new XmlDocument();
+            try
+            {
+                document.Load(sFileName);
+            }
+            catch (XmlException)
+            {
+                return false;
+            }
+            XmlElement project = document.DocumentElement;
+            if (project.Name != "project" || project["costs"] == null || project["inputs"] == null || project["fastSaving"] == null)
+                return false;
+
+            read(project["costs"], this);
+            Inputs.Clear();
+            foreach (XmlElement input in project["inputs"].ChildNodes)
+                Inputs[input.Name] = input.InnerText;
+            read(project["fastSaving"], FastSaving);
+            return true;
+        }
+
+        /// <summary>
+        /// The public text and whole-number properties of an object that can be written.
+        /// </summary>
+        private static List<PropertyInfo> values(object source)
+        {
+            List<PropertyInfo> properties = new List<PropertyInfo>();
+            foreach (PropertyInfo property in source.GetType().GetProperties())
+                if (property.GetSetMethod() != null && (property.PropertyType == typeof(string) || property.PropertyType == typeof(int)))
+                    properties.Add(property);
+            return properties;
+        }
+
+        private static void write(XmlElement parent, object source)
+        {
+            foreach (PropertyInfo property in values(source))
+                add(parent, property.Name, Convert.ToString(property.GetValue(source, null)));
+        }
+
+        /// <summary>
+        /// An empty value is written as an empty element.
+        /// </summary>
+        private static void add(XmlElement parent, string sName, string sValue)
+        {
+            XmlElement element = (XmlElement)parent.AppendChild(parent.OwnerDocument.CreateElement(sName));
+            if (!String.IsNullOrEmpty(sValue))
+                element.InnerText = sValue;
+        }
+
+        private static void read(XmlElement parent, object target)
+        {
+            foreach (PropertyInfo property in values(target))
+                if (parent[property.Name] != null)
+                    property.SetValue(target, Convert.ChangeType(parent[property.Name].InnerText, property.PropertyType), null);
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
+using System.IO;
 using System.Windows.Forms;
 using GalleLio;
 using GarmeNix.Calculation;
@@ -25,6 +26,7 @@ namespace GarmeNix.UserInterface.MainWindow
         public SystemPage FanPage;
         public SystemPage CompressorPage;
         public FastSavingsCalculator FastSavingsCalculator;
+        private SystemPage[] m_systemPages;
         /// <summary>
         /// The pages in the order of CalculatorType.
         /// </summary>
@@ -46,6 +48,11 @@ namespace GarmeNix.UserInterface.MainWindow
         /// cannot be read yet.
         /// </summary>
         private bool m_bChangingOptions;
+        private bool m_bModified;
+        /// <summary>
+        /// The file the project was opened from or saved to; null until then.
+        /// </summary>
+        private string m_sFileName;
 
         public MainForm()
         {
@@ -57,10 +64,11 @@ namespace GarmeNix.UserInterface.MainWindow
             CompressorPage = createCompressorPage();
             FastSavingsCalculator = new FastSavingsCalculator();
             m_pages = new Control[] { PumpPage, FanPage, CompressorPage, FastSavingsCalculator };
+            m_systemPages = new SystemPage[] { PumpPage, FanPage, CompressorPage };
 
             InitializeComponent();
 
-            foreach (SystemPage page in new SystemPage[] { PumpPage, FanPage, CompressorPage })
+            foreach (SystemPage page in m_systemPages)
             {
                 SystemPage systemPage = page;
                 EventHandler handler = (sender, e) => inputChanged(systemPage);
@@ -68,12 +76,18 @@ namespace GarmeNix.UserInterface.MainWindow
                 page.DwellTimes.inputChangedPointer = handler;
                 page.Payback.inputChangedPointer = handler;
             }
-            FastSavingsCalculator.inputChangedPointer = new EventHandler((sender, e) => { });
-            m_project.FastSaving.PropertyChanged += (sender, e) => { if (!m_bChangingOptions) readBindings(FastSavingsCalculator, true); };
+            FastSavingsCalculator.inputChangedPointer = new EventHandler((sender, e) => setModified(true));
+            m_project.FastSaving.PropertyChanged += (sender, e) =>
+            {
+                if (m_bChangingOptions)
+                    return;
+                readBindings(FastSavingsCalculator, true);
+                setModified(true);
+            };
 
             setLanguage();
             changeUnits(null);
-            foreach (SystemPage page in new SystemPage[] { PumpPage, FanPage, CompressorPage })
+            foreach (SystemPage page in m_systemPages)
             {
                 page.Inputs.loadProject();
                 page.DwellTimes.loadProject();
@@ -86,7 +100,11 @@ namespace GarmeNix.UserInterface.MainWindow
             fileToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { newToolStripMenuItem, openToolStripMenuItem, saveToolStripMenuItem, exitToolStripMenuItem });
             toolsToolStripMenuItem.DropDownItems.Add(optionsToolStripMenuItem);
             menuStrip.Items.AddRange(new ToolStripItem[] { fileToolStripMenuItem, toolsToolStripMenuItem });
+            newToolStripMenuItem.Click += (sender, e) => { if (askToSave()) newProject(); };
+            openToolStripMenuItem.Click += openToolStripMenuItem_Click;
+            saveToolStripMenuItem.Click += (sender, e) => save();
             exitToolStripMenuItem.Click += (sender, e) => Close();
+            FormClosing += (sender, e) => e.Cancel = !askToSave();
             optionsToolStripMenuItem.Click += (sender, e) => openOptionsWindow();
 
             for (int i = 0; i < calculatorRadioButtons.Length; i++)
@@ -143,7 +161,117 @@ namespace GarmeNix.UserInterface.MainWindow
 
         private void inputChanged(SystemPage page)
         {
+            setModified(true);
             page.calculate();
+        }
+
+        /// <summary>
+        /// True while the project has changes that are not saved; shown in the title.
+        /// </summary>
+        public bool Modified
+        {
+            get { return m_bModified; }
+        }
+
+        private void setModified(bool bModified)
+        {
+            m_bModified = bModified;
+            Text = m_project.Language.getMainTitle() + (m_sFileName == null ? "" : " - " + Path.GetFileName(m_sFileName)) + (m_bModified ? " *" : "");
+        }
+
+        /// <summary>
+        /// Asks whether to save the changes; false when the user cancels or does not save.
+        /// </summary>
+        private bool askToSave()
+        {
+            if (!m_bModified)
+                return true;
+            DialogResult answer = MessageBox.Show(this, m_project.Language.getNewProjectSavingOldConfirmation(), Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+            if (answer == DialogResult.Yes)
+                return save();
+            return answer == DialogResult.No;
+        }
+
+        /// <summary>
+        /// Saves to the project's file, asking for a name the first time.
+        /// </summary>
+        private bool save()
+        {
+            if (m_sFileName == null)
+            {
+                using (SaveFileDialog dialog = new SaveFileDialog())
+                {
+                    dialog.Filter = "XML (*.xml)|*.xml";
+                    if (dialog.ShowDialog(this) != DialogResult.OK)
+                        return false;
+                    m_sFileName = dialog.FileName;
+                }
+            }
+            saveProject(m_sFileName);
+            return true;
+        }
+
+        private void openToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!askToSave())
+                return;
+            using (OpenFileDialog dialog = new OpenFileDialog())
+            {
+                dialog.Filter = "XML (*.xml)|*.xml";
+                if (dialog.ShowDialog(this) == DialogResult.OK && !openProject(dialog.FileName))
+                    MessageBox.Show(this, m_project.Language.getInvalidProjectFile(), Text);
+            }
+        }
+
+        public void saveProject(string sFileName)
+        {
+            m_project.save(sFileName);
+            m_sFileName = sFileName;
+            setModified(false);
+        }
+
+        /// <summary>
+        /// Empties every input; the same FastSaving stays, as the fast savings bindings hold it.
+        /// </summary>
+        public void newProject()
+        {
+            ((PaybackPump)PumpPage.Payback).newProject();
+            ((PaybackFan)FanPage.Payback).newProject();
+            ((PaybackCompressor)CompressorPage.Payback).newProject();
+            m_project.Inputs.Clear();
+            m_project.FastSaving.Clear();
+            showProject(null);
+        }
+
+        /// <summary>
+        /// Reads a saved project; a file that is not one changes nothing and gives false.
+        /// </summary>
+        public bool openProject(string sFileName)
+        {
+            if (!m_project.load(sFileName))
+                return false;
+            ((PaybackPump)PumpPage.Payback).loadProject();
+            ((PaybackFan)FanPage.Payback).loadProject();
+            ((PaybackCompressor)CompressorPage.Payback).loadProject();
+            showProject(sFileName);
+            return true;
+        }
+
+        /// <summary>
+        /// Fills the inputs and the fast savings texts from the project and recalculates; the
+        /// project then counts as unchanged.
+        /// </summary>
+        private void showProject(string sFileName)
+        {
+            foreach (SystemPage page in m_systemPages)
+            {
+                page.Inputs.loadProject();
+                page.DwellTimes.loadProject();
+                page.calculate();
+            }
+            readBindings(FastSavingsCalculator, false);
+            m_sFileName = sFileName;
+            setModified(false);
         }
 
         /// <summary>
@@ -163,7 +291,7 @@ namespace GarmeNix.UserInterface.MainWindow
         private void setLanguage()
         {
             Language language = m_project.Language;
-            Text = language.getMainTitle();
+            setModified(m_bModified);
             fileToolStripMenuItem.Text = language.getFileToolStripMenuItem();
             newToolStripMenuItem.Text = language.getNewToolStripMenuItem();
             openToolStripMenuItem.Text = language.getOpenToolStripMenuItem();
@@ -177,7 +305,7 @@ namespace GarmeNix.UserInterface.MainWindow
             calculatorRadioButtons[2].Text = language.getCompressorCalculatorRadioButton();
             calculatorRadioButtons[3].Text = "Fast Savings";
 
-            foreach (SystemPage page in new SystemPage[] { PumpPage, FanPage, CompressorPage })
+            foreach (SystemPage page in m_systemPages)
             {
                 page.setLanguage(language);
                 page.Inputs.setLanguage(language);
@@ -198,7 +326,7 @@ namespace GarmeNix.UserInterface.MainWindow
             ((PaybackPump)PumpPage.Payback).changeUnits(options.Currency, options.NumberFormatInfo);
             ((PaybackFan)FanPage.Payback).changeUnits(options.Currency, options.NumberFormatInfo);
             ((PaybackCompressor)CompressorPage.Payback).changeUnits(options.Currency, options.NumberFormatInfo);
-            foreach (SystemPage page in new SystemPage[] { PumpPage, FanPage, CompressorPage })
+            foreach (SystemPage page in m_systemPages)
             {
                 page.Inputs.changeUnits(oldOptions);
                 page.DwellTimes.changeUnits(oldOptions);
@@ -231,7 +359,7 @@ namespace GarmeNix.UserInterface.MainWindow
             readBindings(FastSavingsCalculator, false);
             setLanguage();
             changeUnits(oldOptions);
-            foreach (SystemPage page in new SystemPage[] { PumpPage, FanPage, CompressorPage })
+            foreach (SystemPage page in m_systemPages)
                 page.calculate();
         }
 
