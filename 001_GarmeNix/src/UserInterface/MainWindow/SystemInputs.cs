@@ -68,8 +68,6 @@ namespace GarmeNix.UserInterface.MainWindow
             box.DropDownStyle = ComboBoxStyle.DropDownList;
             addRow(new Row { Name = sName, Caption = caption, Unit = o => "", Items = items, Box = box });
             box.Width = 200;
-            if (sName != null)
-                box.SelectedIndexChanged += new EventHandler(Box_Changed);
             return box;
         }
 
@@ -103,9 +101,13 @@ namespace GarmeNix.UserInterface.MainWindow
                 row.UnitLabel.MouseLeave += (s, e) => ChangeUnitLabelFont_MouseLeave(s);
             }
             if (row.Name != null)
+            {
                 row.Box.Name = row.Name;
-            if (row.Name != null && row.Items == null)
-                row.Box.TextChanged += new EventHandler(Box_Changed);
+                if (row.Box is ComboBox)
+                    ((ComboBox)row.Box).SelectedIndexChanged += new EventHandler(Box_Changed);
+                else
+                    row.Box.TextChanged += new EventHandler(Box_Changed);
+            }
             row.Box.Tag = row;
             Controls.AddRange(new Control[] { row.CaptionLabel, row.Box, row.UnitLabel });
             m_rows.Add(row);
@@ -135,11 +137,12 @@ namespace GarmeNix.UserInterface.MainWindow
             {
                 row.CaptionLabel.Text = row.Caption(language);
                 ComboBox choice = row.Box as ComboBox;
-                if (choice != null && !row.Items(language).SequenceEqual(choice.Items.Cast<string>()))
+                string[] items = (choice != null) ? row.Items(language) : null;
+                if (choice != null && !items.SequenceEqual(choice.Items.Cast<string>()))
                 {
                     int iSelected = choice.SelectedIndex;
                     choice.Items.Clear();
-                    choice.Items.AddRange(row.Items(language));
+                    choice.Items.AddRange(items);
                     choice.SelectedIndex = Math.Min(iSelected, choice.Items.Count - 1);
                 }
             }
