@@ -282,11 +282,12 @@ namespace GarmeNix.DataClasses
             if (File.Exists(Path.Combine("Options", "Language" + m_sLanguage + ".xml")))
             {
                 //Declares the xmlreader
+                XmlTextReader textReader = null;
                 try
                 {
                     // The same path expression as the existence check above; both must be kept in
                     // step if the naming rule changes.
-                    XmlTextReader textReader = new XmlTextReader(Path.Combine("Options", "Language" + m_sLanguage + ".xml"));
+                    textReader = new XmlTextReader(Path.Combine("Options", "Language" + m_sLanguage + ".xml"));
                     // With no resolver, external DTDs and entities named in the language file are
                     // not fetched or opened.
                     textReader.XmlResolver = null;
@@ -659,6 +660,11 @@ namespace GarmeNix.DataClasses
                         {
                             textReader.Read();
                             m_sInletPressureLabel = textReader.Value;
+                        }// Gets the label for gas heat capacity ratio
+                        else if (textReader.Name.Equals("gasHeatCapacityRatioLabel") && textReader.IsStartElement())
+                        {
+                            textReader.Read();
+                            m_sGasHeatCapacityRatioLabel = textReader.Value;
                         }// Gets the label for system cost group box
                         else if (textReader.Name.Equals("systemCostGroupBox") && textReader.IsStartElement())
                         {
@@ -1342,6 +1348,11 @@ namespace GarmeNix.DataClasses
                         {
                             textReader.Read();
                             m_sInvalidProjectFile = textReader.Value;
+                        }// Gets the text for file not found
+                        else if (textReader.Name.Equals("fileNotFound") && textReader.IsStartElement())
+                        {
+                            textReader.Read();
+                            m_sFileNotFound = textReader.Value;
                         }// Gets the text for compressor nominal efficiencies
                         else if (textReader.Name.Equals("compressorNominalEfficienciesGroupBox") && textReader.IsStartElement())
                         {
@@ -1458,8 +1469,6 @@ namespace GarmeNix.DataClasses
                             FastSavingsNotWorthIt = textReader.Value;
                         }
                     }// End of reading
-                    // Releases the file once the whole document has been read successfully.
-                    textReader.Close();
                 }// End of try
                 catch (XmlException xmlEx)
                 {
@@ -1467,6 +1476,12 @@ namespace GarmeNix.DataClasses
                     // their new values and the rest keep their old ones, so the interface can show
                     // a mix of languages. Other exception types leave this method.
                     MessageBox.Show("Error: " + xmlEx.Message);
+                }
+                finally
+                {
+                    // Releases the file whether the document was read to its end or not.
+                    if (textReader != null)
+                        textReader.Close();
                 }
             }// End of if for file existence
             else
