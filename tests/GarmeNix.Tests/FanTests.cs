@@ -1,3 +1,4 @@
+using System.Linq;
 using GalleLio;
 using GarmeNix.Calculation;
 using GarmeNix.Enums;
@@ -70,6 +71,14 @@ namespace GarmeNix.Tests
             fan.setFanNominalFlow(10);
             fan.setTotalPressureIncrease(1000);
             fan.setMaximumPressure(1500);
+            fan.setNominalEfficiencyOfFan(100);
+            fan.setNominalEfficiencyOfMotor(100);
+            fan.setNominalEfficiencyOfTransmission(100);
+            fan.setNominalEfficiencyOfDrive(100);
+            fan.setTotalOperatingTimePerYear(1000);
+            double[] dDwellTimes = new double[11];
+            dDwellTimes[10] = 100;
+            fan.setDwellTimeCurve(dDwellTimes);
             FanCalculator calculator = new FanCalculator();
             calculator.setFan(fan);
             return calculator;
@@ -94,6 +103,23 @@ namespace GarmeNix.Tests
             // At 1.2 x 10 m³/s: 1000 x 1.44 on the system curve, 1500 - 500 x 1.44 on the fan curve.
             Assert.Equal(1440, system[10].Y, 6);
             Assert.Equal(780, fan[10].Y, 6);
+        }
+
+        [Fact]
+        public void EfficiencyFactorsGivenReachFullFlow()
+        {
+            // 10 m³/s x 1000 Pa = 10 kW at full flow, all of 1000 h, at half the factors.
+            FanCalculator calculator = Calculate(0, 20, 0);
+            calculator.calculateSystemCurveList();
+            calculator.calculateFanCurveList();
+            double[] dHalves = Enumerable.Repeat(0.5, 11).ToArray();
+            calculator.setFanEfficiencyUnderSpeedControlArray(dHalves);
+            calculator.setFanEfficiencyUnderDamperControlArray(dHalves);
+            calculator.calculateEnergyRequiredOverOneYearForSpeedControl();
+            calculator.calculateEnergyRequiredOverOneYearForDamperControl();
+
+            Assert.Equal(20000, calculator.calculateTotalEnergyRequiredOverOneYearForSpeedControl(), 6);
+            Assert.Equal(20000, calculator.calculateTotalEnergyRequiredOverOneYearForDamperControl(), 6);
         }
     }
 }

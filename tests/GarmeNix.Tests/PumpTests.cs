@@ -1,3 +1,5 @@
+using System.Linq;
+using GalleLio;
 using GarmeNix.Enums;
 using GarmeNix.UserInterface.MainWindow;
 using Xunit;
@@ -61,6 +63,49 @@ namespace GarmeNix.Tests
 
             Assert.Equal("-1256", payback.getDriveCostDifferenceForThrottle());
             Assert.Equal("0.00", payback.getPaybackTimeThrottle());
+        }
+
+        [Fact]
+        public void CalculatorOnAPumpUsesTheDefaultsAndEveryFactorGiven()
+        {
+            // 0.1 m³/s of water at 20 m, all of 1000 h at full flow, every efficiency 100 %.
+            Pump pump = new Pump();
+            pump.setUnitOfDensity("kg/m³");
+            pump.setUnitOfFlow("m³/s");
+            pump.setUnitOfLength("m");
+            pump.setUnitOfPower("kW");
+            pump.setLiquidDensity(1000);
+            pump.setPumpNominalFlow(0.1);
+            pump.setNominalHead(20);
+            pump.setMaximumHead(30);
+            pump.setStaticHead(10);
+            pump.setNominalEfficiencyOfPump(100);
+            pump.setNominalEfficiencyOfMotor(100);
+            pump.setNominalEfficiencyOfTransmission(100);
+            pump.setNominalEfficiencyOfDrive(100);
+            pump.setTotalOperatingTimePerYear(1000);
+            double[] dDwellTimes = new double[11];
+            dDwellTimes[10] = 100;
+            pump.setDwellTimeCurve(dDwellTimes);
+            pump.convertUnitsToSI();
+            pump.convertPercentages();
+            PumpCalculator calculator = new PumpCalculator(pump);
+            calculator.calculateSystemCurveList();
+            calculator.calculatePumpCurveList();
+
+            // 1000 x 0.1 x 20 x 9.81 / 1000 = 19.62 kW with the default factor 1 at full flow
+            calculator.calculateEnergyRequiredOverOneYearForSpeedControl();
+            calculator.calculateEnergyRequiredOverOneYearForThrottleControl();
+            Assert.Equal(19620, calculator.calculateTotalEnergyRequiredOverOneYearForSpeedControl(), 6);
+            Assert.Equal(19620, calculator.calculateTotalEnergyRequiredOverOneYearForThrottleControl(), 6);
+
+            double[] dHalves = Enumerable.Repeat(0.5, 11).ToArray();
+            calculator.setPumpEfficiencyUnderSpeedControlArray(dHalves);
+            calculator.setPumpEfficiencyUnderThrottleControlArray(dHalves);
+            calculator.calculateEnergyRequiredOverOneYearForSpeedControl();
+            calculator.calculateEnergyRequiredOverOneYearForThrottleControl();
+            Assert.Equal(39240, calculator.calculateTotalEnergyRequiredOverOneYearForSpeedControl(), 6);
+            Assert.Equal(39240, calculator.calculateTotalEnergyRequiredOverOneYearForThrottleControl(), 6);
         }
     }
 }
