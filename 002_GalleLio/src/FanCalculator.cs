@@ -187,12 +187,12 @@ namespace GalleLio
 		}
 		// Overloaded function
 		// Set the array from parameter. For external classes.
-		public void setFanEfficiencyUnderDamperControlArray(double[] dPFanEfficiencyUnderDamperControl)
+		public void setFanEfficiencyUnderDamperControlArray(double[] dFanEfficiencyUnderDamperControl)
 		{
 			// We calculate the gross fan efficiency for each damper curve.
 			for (int i=0; i<11; i++)
 			{
-				m_dFanEfficiencyUnderDamperControl[i] = dPFanEfficiencyUnderDamperControl[i];
+				m_dFanEfficiencyUnderDamperControl[i] = dFanEfficiencyUnderDamperControl[i];
 			}
 		}
 
@@ -213,12 +213,12 @@ namespace GalleLio
 			m_dFanEfficiencyUnderVaneControl[10] = 1.0;
 		}
 		// Set the array from parameter. For external classes.
-		public void setFanEfficiencyUnderPitchControlArray(double[] dPFanEfficiencyUnderPitchControl)
+		public void setFanEfficiencyUnderPitchControlArray(double[] dFanEfficiencyUnderPitchControl)
 		{
 			// We calculate the gross fan efficiency for each pitch curve.
 			for (int i=0; i<11; i++)
 			{
-				m_dFanEfficiencyUnderPitchControl[i] = dPFanEfficiencyUnderPitchControl[i];
+				m_dFanEfficiencyUnderPitchControl[i] = dFanEfficiencyUnderPitchControl[i];
 			}
 		}
 
@@ -269,20 +269,20 @@ namespace GalleLio
 		public void calculatePowerRequiredByVaneControl()
 		{
 			// For Vane control we use the system curve as a parameter. The efficiency of a fan do not change in the same range of fan flow when we use Vane control (manually).
-			double qy = m_fan.calculatePowerRequiredByVaneControl(1.0, m_dFanEfficiencyUnderVaneControl[10], m_dSystemCurveArray[10]);
-			// Same scheme as speed control, with a higher fraction at every step; e.g. 0.34 x qy
+			double p = m_fan.calculatePowerRequiredByVaneControl(1.0, m_dFanEfficiencyUnderVaneControl[10], m_dSystemCurveArray[10]);
+			// Same scheme as speed control, with a higher fraction at every step; e.g. 0.34 x p
 			// at step 0 against 0.205 x p for speed control.
-			m_dPowerRequiredByVaneControl[0] = qy * 0.34;
-			m_dPowerRequiredByVaneControl[1] = qy * 0.38;
-			m_dPowerRequiredByVaneControl[2] = qy * 0.42;
-			m_dPowerRequiredByVaneControl[3] = qy * 0.47;
-			m_dPowerRequiredByVaneControl[4] = qy * 0.525;
-			m_dPowerRequiredByVaneControl[5] = qy * 0.575;
-			m_dPowerRequiredByVaneControl[6] = qy * 0.64;
-			m_dPowerRequiredByVaneControl[7] = qy * 0.71;
-			m_dPowerRequiredByVaneControl[8] = qy * 0.80;
-			m_dPowerRequiredByVaneControl[9] = qy * 0.93;
-			m_dPowerRequiredByVaneControl[10] = qy;
+			m_dPowerRequiredByVaneControl[0] = p * 0.34;
+			m_dPowerRequiredByVaneControl[1] = p * 0.38;
+			m_dPowerRequiredByVaneControl[2] = p * 0.42;
+			m_dPowerRequiredByVaneControl[3] = p * 0.47;
+			m_dPowerRequiredByVaneControl[4] = p * 0.525;
+			m_dPowerRequiredByVaneControl[5] = p * 0.575;
+			m_dPowerRequiredByVaneControl[6] = p * 0.64;
+			m_dPowerRequiredByVaneControl[7] = p * 0.71;
+			m_dPowerRequiredByVaneControl[8] = p * 0.80;
+			m_dPowerRequiredByVaneControl[9] = p * 0.93;
+			m_dPowerRequiredByVaneControl[10] = p;
 		}
 		// Calculate the required power for the pitch control technology.
 		// Q = dimensionless flow rate
@@ -456,7 +456,7 @@ namespace GalleLio
 			double nominalFlow = m_fan.getFanNominalFlow();
 			double q;
 			double totalHoursPerYear = m_fan.getTotalHoursPerYear();
-			double[] dten_thirty = m_fan.getDwellTimes();
+			double[] dwellTimes = m_fan.getDwellTimes();
 			
 			for (int k = 0; k < 11; k++)
 			{
@@ -464,7 +464,7 @@ namespace GalleLio
 				q = k/10.0;
 				// Hours spent at each step equal the dwell fraction times yearly hours; e.g. 0.2 x
 				// 8000 h = 1600 h at that flow step.
-				pointPairList.Add(m_fan.convertFlowToOriginal(q * nominalFlow) , dten_thirty[k] * totalHoursPerYear);
+				pointPairList.Add(m_fan.convertFlowToOriginal(q * nominalFlow) , dwellTimes[k] * totalHoursPerYear);
 			}		
 			return pointPairList;
 		}

@@ -152,9 +152,9 @@ namespace GalleLio
 			{
 				// Index = tenth, so 0-9 % gives 0 and 100 % gives 10: the 11 entries stand for 0 %,
 				// 10 % ... 100 %.
-				int eff = FlowRate / 10;
-				if (Efficiencies.Length > eff)
-					return Efficiencies[eff];
+				int index = FlowRate / 10;
+				if (Efficiencies.Length > index)
+					return Efficiencies[index];
 				else
 					return Efficiencies[Efficiencies.Length - 1];
 			}

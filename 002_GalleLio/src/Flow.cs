@@ -16,53 +16,52 @@ namespace GalleLio
 
 		public static double Convert(double oldFlow, string oldUnit, string newUnit)
 		{
-			// m3h actually holds m³/s: each branch divides to reach cubic metres per second.
 			// Unknown units are treated as m³/s.
-			double m3h;
+			double m3s;
 
 			// Units are matched by exact, case-sensitive text after trimming, so "M³/h" falls
 			// through to m³/s.
 			if (oldUnit.Trim().Equals("m³/h"))
-				m3h = oldFlow / 3600.0;
+				m3s = oldFlow / 3600.0;
 			else if (oldUnit.Trim().Equals("m³/min"))
-				m3h = oldFlow / 60.0;
+				m3s = oldFlow / 60.0;
 			else if (oldUnit.Trim().Equals("l/s"))
-				m3h = oldFlow / 1000.0;
+				m3s = oldFlow / 1000.0;
 			else if (oldUnit.Trim().Equals("gallons/s"))
-				m3h = oldFlow / 264.172052;
+				m3s = oldFlow / 264.172052;
 			else if (oldUnit.Trim().Equals("gallons/min"))
-				m3h = oldFlow / 15850.3231;
+				m3s = oldFlow / 15850.3231;
 			else if (oldUnit.Trim().Equals("gallons/h"))
-				m3h = oldFlow / 951019.388;
+				m3s = oldFlow / 951019.388;
 			else if (oldUnit.Trim().Equals("ft³/s"))
-				m3h = oldFlow / 35.3146667;
+				m3s = oldFlow / 35.3146667;
 			else if (oldUnit.Trim().Equals("ft³/min"))
-				m3h = oldFlow / 2118.88;
+				m3s = oldFlow / 2118.88;
 			else if (oldUnit.Trim().Equals("ft³/h"))
-				m3h = oldFlow / 127132.8;
+				m3s = oldFlow / 127132.8;
 			else
-				m3h = oldFlow;
+				m3s = oldFlow;
 
 			if (newUnit.Trim().Equals("m³/h"))
-				return m3h * 3600.0;
+				return m3s * 3600.0;
 			else if (newUnit.Trim().Equals("m³/min"))
-				return m3h * 60.0;
+				return m3s * 60.0;
 			else if (newUnit.Trim().Equals("l/s"))
-				return m3h * 1000.0;
+				return m3s * 1000.0;
 			else if (newUnit.Trim().Equals("gallons/s"))
-				return m3h * 264.172052;
+				return m3s * 264.172052;
 			else if (newUnit.Trim().Equals("gallons/min"))
-				return m3h * 15850.3231;
+				return m3s * 15850.3231;
 			else if (newUnit.Trim().Equals("gallons/h"))
-				return m3h * 951019.388;
+				return m3s * 951019.388;
 			else if (newUnit.Trim().Equals("ft³/s"))
-				return m3h * 35.3146667;
+				return m3s * 35.3146667;
 			else if (newUnit.Trim().Equals("ft³/min"))
-				return m3h * 2118.88;
+				return m3s * 2118.88;
 			else if (newUnit.Trim().Equals("ft³/h"))
-				return m3h * 127132.8;
+				return m3s * 127132.8;
 			else
-				return m3h;
+				return m3s;
 		}
 	}
 }

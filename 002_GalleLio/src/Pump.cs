@@ -218,7 +218,7 @@ namespace GalleLio
             return Density.Convert(dSIDensity, "kg/m³", m_sUnitOfDensity);
         }
 
-        public double convertLenghtToOriginal(double dSILength)
+        public double convertLengthToOriginal(double dSILength)
         {
             return Length.Convert(dSILength, "m", m_sUnitOfLength);
         }

@@ -88,7 +88,7 @@ namespace GalleLio
             {
                 Double dFlowPercentage = (Double)i / 10;
                 pplSystemCurve.Add(m_pump.convertFlowToOriginal(dFlowPercentage * dEndFlowInSI), 
-                    m_pump.convertLenghtToOriginal(m_pump.calculateSystemCurve(dFlowPercentage * dEndFlowInSI)));
+                    m_pump.convertLengthToOriginal(m_pump.calculateSystemCurve(dFlowPercentage * dEndFlowInSI)));
 
                 // The stored array keeps the 0 to 100 % range so its index lines up with the dwell
                 // times, unlike the plotted points.
@@ -108,7 +108,7 @@ namespace GalleLio
             for (int i = 0; i < 11; i++)
             {
                 Double dFlowPercentage = (Double)i / 10;
-                pplPumpCurve.Add(m_pump.convertFlowToOriginal(dFlowPercentage * dEndFlowInSI), m_pump.convertLenghtToOriginal(m_pump.calculatePumpCurve(dFlowPercentage * dEndFlowInSI)));
+                pplPumpCurve.Add(m_pump.convertFlowToOriginal(dFlowPercentage * dEndFlowInSI), m_pump.convertLengthToOriginal(m_pump.calculatePumpCurve(dFlowPercentage * dEndFlowInSI)));
                 m_dPumpCurveArray[i] = m_pump.calculatePumpCurve(dFlowPercentage * dMaximumFlowInSI);
             }
 
@@ -177,7 +177,7 @@ namespace GalleLio
             }
         }
 
-        public void calculatePowerRquiredByThrottling()
+        public void calculatePowerRequiredByThrottling()
         {
             Double dMaximumFlowInSI = m_pump.calculateMaximumFlow();
 
@@ -215,7 +215,7 @@ namespace GalleLio
 
         public PointPairList calculateEnergyRequiredOverOneYearForThrottleControl()
         { 
-            calculatePowerRquiredByThrottling(); 
+            calculatePowerRequiredByThrottling(); 
 
             PointPairList pplEnergyRequiredOverOneYear = new PointPairList();
             
