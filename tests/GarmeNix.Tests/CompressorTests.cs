@@ -54,7 +54,7 @@ namespace GarmeNix.Tests
             Assert.Equal("22.2", payback.getEnergyUsedTurnvalveComparison());
             Assert.Equal("48.4", payback.getEnergyUsedModulationComparison());
             Assert.Equal("10.0", payback.getEnergyUsedLoadUnloadComparison());
-            Assert.Equal("19574", payback.getEnergyCostPerYearForDrivesystem());
+            Assert.Equal("19574", payback.getEnergyCostPerYearForDriveSystem());
             Assert.Equal("4342", payback.getDriveCostDifferenceForTurnvalve());
             Assert.Equal("9467", payback.getDriveCostDifferenceForModulation());
             Assert.Equal("1951", payback.getDriveCostDifferenceForLoadUnload());

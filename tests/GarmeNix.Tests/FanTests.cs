@@ -46,7 +46,7 @@ namespace GarmeNix.Tests
             // 13.89 kW at full flow without the drive, x 0.575 and x 0.425
             Assert.Equal("69958", payback.getEnergyUsedPerYearForVaneControl());
             Assert.Equal("51708", payback.getEnergyUsedPerYearForPitchControl());
-            Assert.Equal("5315", payback.getEnergyCostPerYearForDrivesystem());
+            Assert.Equal("5315", payback.getEnergyCostPerYearForDriveSystem());
             Assert.Equal("11153", payback.getEnergyCostPerYearForDampingControl());
             Assert.Equal("5838", payback.getDriveCostDifferenceForDamping());
             Assert.Equal("1681", payback.getDriveCostDifferenceForVane());

@@ -45,7 +45,7 @@ namespace GarmeNix.Tests
             Assert.Equal("186492", payback.getEnergyUsedPerYearForThrottlingControl());
             // duty cycle 0.5 x 30 kW x 8760 h / (0.8 x 0.9 x 1)
             Assert.Equal("182500", payback.getEnergyUsedPerYearForOnOffControl());
-            Assert.Equal("7852", payback.getEnergyCostPerYearForDrivesystem());
+            Assert.Equal("7852", payback.getEnergyCostPerYearForDriveSystem());
             Assert.Equal("18649", payback.getEnergyCostPerYearForThrottlingControl());
             Assert.Equal("18250", payback.getEnergyCostPerYearForOnOffControl());
             Assert.Equal("10797", payback.getDriveCostDifferenceForThrottle());

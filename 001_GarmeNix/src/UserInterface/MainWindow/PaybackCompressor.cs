@@ -521,12 +521,12 @@ namespace GarmeNix.UserInterface.MainWindow
 
 
         /// <summary>
-        /// Set value for energyUSedTurnvalveControlLabel
+        /// Set value for energyUsedTurnvalveControlValueLabel
         /// </summary>
-        /// <param name="dEnergyUSedPerYearTurnvalveControl">Value for energyUSedTurnvalveControlLabel</param>
-        public void setEnergyUsedPerYearTurnvalveControl(double dEnergyUSedPerYearTurnvalveControl)
+        /// <param name="dEnergyUsedPerYearTurnvalveControl">Value for energyUsedTurnvalveControlValueLabel</param>
+        public void setEnergyUsedPerYearTurnvalveControl(double dEnergyUsedPerYearTurnvalveControl)
         {
-            energyUsedTurnvalveControlValueLabel.Text = dEnergyUSedPerYearTurnvalveControl.ToString("0", m_nfi);
+            energyUsedTurnvalveControlValueLabel.Text = dEnergyUsedPerYearTurnvalveControl.ToString("0", m_nfi);
         }
 
 
@@ -766,7 +766,7 @@ namespace GarmeNix.UserInterface.MainWindow
         /// Get energyCostDriveSystemValueLabel value
         /// </summary>
         /// <returns>energyCostDriveSystemValueLabel value</returns>
-        public string getEnergyCostPerYearForDrivesystem()
+        public string getEnergyCostPerYearForDriveSystem()
         {
             return energyCostDriveSystemValueLabel.Text.Trim();
         }

@@ -23,7 +23,7 @@ namespace GarmeNix.UserInterface.MainWindow
 	//		* public string getEnergyUsedPerYearForDriveSystem()
 	//		* public string getEnergyUsedPerYearForDamperControl()
 	//		* public string getEnergyUsedPerYearForVaneControl()
-	//		* public string getEnergyCostPerYearForDrivesystem()
+	//		* public string getEnergyCostPerYearForDriveSystem()
 	//		* public string getEnergyCostPerYearForDampingControl()
 	//		* public string getEnergyCostPerYearForVaneControl()
 	//		* public void newProject()
@@ -240,8 +240,7 @@ namespace GarmeNix.UserInterface.MainWindow
 			{
 				try
 				{
-					object[] oSender = new object[2];
-					inputChangedPointer.DynamicInvoke( oSender );
+					inputChangedPointer.DynamicInvoke( new object[2] );
 				}
 				catch(Exception exe)
 				{
@@ -282,7 +281,7 @@ namespace GarmeNix.UserInterface.MainWindow
 		public void setPaybackTimeDamping(double dPaybackTimeDamping)
 		{
 			if(dPaybackTimeDamping < 0)
-				paybackTimeDamperValueLabel.Text = ((double) 0).ToString("0.00", m_nfi);
+				paybackTimeDamperValueLabel.Text = 0.0.ToString("0.00", m_nfi);
 			else
 				paybackTimeDamperValueLabel.Text = dPaybackTimeDamping.ToString("0.00", m_nfi);
 		}
@@ -293,7 +292,7 @@ namespace GarmeNix.UserInterface.MainWindow
 		public void setPaybackTimeVane(double dPaybackTimeVane)
 		{
 			if(dPaybackTimeVane < 0)
-				paybackTimeVaneValueLabel.Text = ((double) 0).ToString("0.00", m_nfi);
+				paybackTimeVaneValueLabel.Text = 0.0.ToString("0.00", m_nfi);
 			else
 				paybackTimeVaneValueLabel.Text = dPaybackTimeVane.ToString("0.00", m_nfi);
 		}
@@ -304,7 +303,7 @@ namespace GarmeNix.UserInterface.MainWindow
 		public void setPaybackTimePitch(double dPaybackTimePitch)
 		{
 			if(dPaybackTimePitch < 0)
-				paybackTimePitchValueLabel.Text = ((double) 0).ToString("0.00", m_nfi);
+				paybackTimePitchValueLabel.Text = 0.0.ToString("0.00", m_nfi);
 			else
 				paybackTimePitchValueLabel.Text = dPaybackTimePitch.ToString("0.00", m_nfi);
 		}
@@ -317,9 +316,9 @@ namespace GarmeNix.UserInterface.MainWindow
 			energyUsedDriveSystemValueLabel.Text = dEnergyUsedPerYearDriveSystem.ToString("0", m_nfi);
 		}
 
-		public void setEnergyUsedPerYearDamperControl(double dEnergyUSedPerYearDamperControl)
+		public void setEnergyUsedPerYearDamperControl(double dEnergyUsedPerYearDamperControl)
 		{
-			energyUsedDampingControlValueLabel.Text = dEnergyUSedPerYearDamperControl.ToString("0", m_nfi);
+			energyUsedDampingControlValueLabel.Text = dEnergyUsedPerYearDamperControl.ToString("0", m_nfi);
 		}
 
 		public void setEnergyUsedPerYearVaneControl(double dEnergyUsedPerYearVaneControl)
@@ -356,7 +355,7 @@ namespace GarmeNix.UserInterface.MainWindow
 			return energyUsedPitchControlValueLabel.Text.Trim();
 		}
 
-		public string getEnergyCostPerYearForDrivesystem()
+		public string getEnergyCostPerYearForDriveSystem()
 		{
 			return energyCostDriveSystemValueLabel.Text.Trim();
 		}

@@ -255,9 +255,7 @@ namespace GarmeNix.UserInterface.MainWindow {
 
                     // Two null arguments are passed. The listener's signature has to accept a
                     // two-element argument list, or DynamicInvoke throws.
-                    object[] paramObj = new object[2];
-
-                    this.inputChangedPointer.DynamicInvoke( paramObj );
+                    this.inputChangedPointer.DynamicInvoke( new object[2] );
                 }
                 catch( Exception ex ) {
 
@@ -277,8 +275,8 @@ namespace GarmeNix.UserInterface.MainWindow {
             this.energyUsedDriveSystemValueLabel.Text = dEnergyUsedPerYearDriveSystem.ToString("0", m_nfi);
         }
 
-        public void setEnergyUsedPerYearThrottlingControl( double dEnergyUSedPerYearThrottlingControl ){
-            this.energyUsedThrottlingControlValueLabel.Text = dEnergyUSedPerYearThrottlingControl.ToString("0", m_nfi);
+        public void setEnergyUsedPerYearThrottlingControl( double dEnergyUsedPerYearThrottlingControl ){
+            this.energyUsedThrottlingControlValueLabel.Text = dEnergyUsedPerYearThrottlingControl.ToString("0", m_nfi);
         }
 
         public void setEnergyUsedPerYearOnOffControl(double dEnergyUsedPerYearOnOffControl)         {
@@ -365,7 +363,7 @@ namespace GarmeNix.UserInterface.MainWindow {
             return this.energyUsedOnOffControlValueLabel.Text.Trim();
         }
 
-        public string getEnergyCostPerYearForDrivesystem() {
+        public string getEnergyCostPerYearForDriveSystem() {
 
             return this.energyCostDriveSystemValueLabel.Text.Trim();
         }
